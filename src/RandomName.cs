@@ -21,8 +21,8 @@ namespace GmailWinForm
             {
                 int num = ran.Next(0x30, 0x39);
                 int capital = ran.Next(0x41, 0x5a);
-                // Random.Next excludes its upper bound, so letters run 0x61 through 0x79.
-                int chucai = ran.Next(0x61, 0x7a);
+                // Random.Next excludes its upper bound, so letters run 0x61 through 0x7a.
+                int chucai = ran.Next(0x61, 0x7b);
          
                 result += Convert.ToChar(chucai).ToString();
              
@@ -42,7 +42,7 @@ namespace GmailWinForm
             {
                 int num = ran.Next(0x30, 0x39);
                 int capital = ran.Next(0x41, 0x5a);
-                int chucai = ran.Next(0x61, 0x7a);
+                int chucai = ran.Next(0x61, 0x7b);
 
                 result += Convert.ToChar(chucai).ToString();
 
@@ -60,8 +60,8 @@ namespace GmailWinForm
          
             for (int i = 0; i < count; i++)
             {
-                // Only this digit is appended, ranging 0x30 through 0x38.
-                int num = NextSecure(0x30, 0x39);
+                // Only this digit is appended, ranging 0x30 through 0x39.
+                int num = NextSecure(0x30, 0x3a);
                 int capital = ran.Next(0x41,0x5a);
                 int chucai = ran.Next(0x61,0x7a);
                 result += Convert.ToChar(num).ToString();
@@ -84,7 +84,7 @@ namespace GmailWinForm
 
             byte[] buffer = new byte[4];
             // Largest multiple of range within uint; redrawing values at or above it avoids modulo
-            // bias. For range 9, limit is 4294967292.
+            // bias. For range 10, limit is 4294967290.
             uint limit = uint.MaxValue - (uint.MaxValue % range);
             uint value;
             do

@@ -10,19 +10,19 @@ namespace GmailWinForm
         [Fact]
         public void NamesAreLowercaseLetters()
         {
-            foreach (string name in new[] { RandomName.CreatefirstName(12), RandomName.CreatelastName(12) })
+            foreach (string name in new[] { RandomName.CreatefirstName(2000), RandomName.CreatelastName(2000) })
             {
-                Assert.Equal(12, name.Length);
-                Assert.All(name, c => Assert.InRange(c, 'a', 'z'));
+                Assert.Equal(2000, name.Length);
+                Assert.Equal("abcdefghijklmnopqrstuvwxyz", string.Concat(name.Distinct().OrderBy(c => c)));
             }
         }
 
         [Fact]
         public void PasswordIsDigits()
         {
-            string pass = RandomName.CreatePass(12);
-            Assert.Equal(12, pass.Length);
-            Assert.All(pass, c => Assert.InRange(c, '0', '9'));
+            string pass = RandomName.CreatePass(2000);
+            Assert.Equal(2000, pass.Length);
+            Assert.Equal("0123456789", string.Concat(pass.Distinct().OrderBy(c => c)));
         }
 
         [Fact]
