@@ -22,9 +22,9 @@ namespace GmailWinForm
                 int num = ran.Next(0x30, 0x39);
                 int capital = ran.Next(0x41, 0x5a);
                 // Random.Next excludes its upper bound, so letters run 0x61 through 0x7a.
-                int chucai = ran.Next(0x61, 0x7b);
+                int lowercase = ran.Next(0x61, 0x7b);
          
-                result += Convert.ToChar(chucai).ToString();
+                result += Convert.ToChar(lowercase).ToString();
              
 
             }
@@ -42,9 +42,9 @@ namespace GmailWinForm
             {
                 int num = ran.Next(0x30, 0x39);
                 int capital = ran.Next(0x41, 0x5a);
-                int chucai = ran.Next(0x61, 0x7b);
+                int lowercase = ran.Next(0x61, 0x7b);
 
-                result += Convert.ToChar(chucai).ToString();
+                result += Convert.ToChar(lowercase).ToString();
 
 
             }
@@ -63,7 +63,7 @@ namespace GmailWinForm
                 // Only this digit is appended, ranging 0x30 through 0x39.
                 int num = NextSecure(0x30, 0x3a);
                 int capital = ran.Next(0x41,0x5a);
-                int chucai = ran.Next(0x61,0x7a);
+                int lowercase = ran.Next(0x61,0x7a);
                 result += Convert.ToChar(num).ToString();
 
             }
